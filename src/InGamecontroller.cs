@@ -1,7 +1,347 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 		
 public partial class InGamecontroller : MonoBehaviour {
+	
+	public static InGamecontroller SharedInstance;
+
+	// The match: the prefix its prefs are saved under, its sides and its score.
+	public string DataPrefix = "";
+	public bool isBattingOnly;
+	public bool isBowlingOnly;
+	public bool isBattingBowling;
+	public bool isPlayerBatting;
+	public bool inningChange;
+	public bool MatchEnd;
+	public int TargetRuns;
+	public int TotalOversToPlay;
+	public int CurrentMatchRuns;
+	public int WicketCount;
+	public int TotalGameExtras;
+	public int NoOfOversDone;
+	public int goodBallCnt;
+	public int NoOfBallsThrown;
+	public int OverExtras;
+	public int runsRequireToWin;
+	public int ballsRemaining;
+	public float RunRate;
+	public List<int> BallsTypeList = new List<int>();
+
+	// Fun mode: this game's balls and the best score so far.
+	public int no_FunBallsPlayed;
+	public int no_oldMatchRuns;
+	public int no_oldFunBallPlayed;
+	public bool isStartPlayingFunMode;
+	public bool facebookpostflag;
+	public Color fumModeColor = new Color(1f, 0.8f, 0f);
+
+	// The toss.
+	public GameObject TossUmpireObject;
+	public bool playerWinToss;
+	public bool opponentSelectToBat;
+	public bool isBat = true;
+	public int TossCount;
+	private float tossResultTime;
+
+	// Tutorials show once a match.
+	public bool showBattingtutorial = true;
+	public bool showBowlingTutorial = true;
+	public bool showFunModeTutorial = true;
+
+	// Play: the ball's decisions, the run buttons and the power-ups.
+	public bool takeRunDecision;
+	public bool AIRunDecision;
+	public bool readytoplayflag;
+	public bool toggleRunButton;
+	public bool showLaftButton;
+	public bool showStrokeButton;
+	public bool isSelectPowerUp;
+	public bool use_Power_SpringBat;
+	public bool use_Power_VampireBatsMan;
+	public bool use_Power_BatMadUmpire;
+	public bool use_Power_FireBall;
+	public bool use_Power_SpeedBall;
+	public bool use_Power_BallMadUmpire;
+	public bool isInGameSettingON;
+	public bool CoroutineCalled;
+	public bool stopCoroutine;
+	public int waittoTap;
+	public int waitforsometime;
+	public int timeCounter;
+
+	// The required run rate panel.
+	public bool showRunRate;
+	public bool moveDown;
+	public float runRateOffset;
+
+	// The quick challenge's target and objectives, one per option of the swipe list.
+	public string[] SC_one_Target = { "SCORE 12 RUNS IN 6 BALLS", "HIT 2 SIXES IN 12 BALLS", "SCORE 24 RUNS IN 12 BALLS", "HIT 3 FOURS IN 12 BALLS", "SCORE 36 RUNS IN 18 BALLS" };
+	public string[] ObjectiveTexts_First = { "Score 12 runs", "Hit 2 sixes", "Score 24 runs", "Hit 3 fours", "Score 36 runs" };
+	public string[] ObjectiveTexts_Second = { "Score 12 runs, lose no wicket", "Hit 2 sixes in a row", "Score 24 runs, no dot ball", "Hit 3 fours in a row", "Score 36 runs, lose no wicket" };
+	public bool isObjectiveAchieved;
+	public bool secondaryObj1;
+	public bool secondaryObj2;
+	public float PlateOffset1;
+	public float PlateMovement1 = 367;
+	public bool reverse1;
+	public float StartTime;
+
+	public INGAME_STATES currentInGameState;
+	private CurrentState CurrentInGameState;
+
+	void Awake()
+	{
+		SharedInstance = this;
+	}
+
+	/// <summary>
+	/// Reads the match back under the keys and prefix that SaveIngameMatchPrefs writes, then opens
+	/// it on the ground view.
+	/// </summary>
+	void Start()
+	{
+		if ((PlayerPrefs.GetInt("WisPlayingWeekly_TournamentSET") == 1) && (PlayerPrefs.GetInt("GroupNormal") == 0) && PlayerPrefs.GetInt("isPlayingWeekly_Tournament") == 1) {
+			DataPrefix = "W";
+		} else {
+			DataPrefix = PlayerPrefs.GetString("DataPrefix");
+			isPlayerBatting = PlayerPrefs.GetInt(DataPrefix + "isPlayerBattingSET") == 1;
+			TotalOversToPlay = PlayerPrefs.GetInt(DataPrefix + "TotalOversToPlaySET");
+		}
+		CurrentMatchRuns = PlayerPrefs.GetInt(DataPrefix + "CurrentMatchRunsSET");
+		TargetRuns = PlayerPrefs.GetInt(DataPrefix + "TargetRunsSET");
+		WicketCount = PlayerPrefs.GetInt(DataPrefix + "WicketCountSET");
+		TotalGameExtras = PlayerPrefs.GetInt(DataPrefix + "TotalGameExtrasSET");
+		NoOfOversDone = PlayerPrefs.GetInt(DataPrefix + "NoOfOversDoneSET");
+		goodBallCnt = PlayerPrefs.GetInt(DataPrefix + "goodBallCntSET");
+		NoOfBallsThrown = PlayerPrefs.GetInt(DataPrefix + "NoOfBallsThrownSET");
+		inningChange = PlayerPrefs.GetInt(DataPrefix + "inningChange") == 1;
+		OverExtras = PlayerPrefs.GetInt(DataPrefix + "OverExtrasSET");
+		RunRate = PlayerPrefs.GetFloat(DataPrefix + "RunRateSET");
+		runsRequireToWin = PlayerPrefs.GetInt(DataPrefix + "runsRequireToWin");
+		ballsRemaining = PlayerPrefs.GetInt(DataPrefix + "ballsRemaining");
+		for (int i = 0; i < PlayerPrefs.GetInt(DataPrefix + "BallsTypeList.Count"); i++) {
+			BallsTypeList.Add(PlayerPrefs.GetInt(DataPrefix + "BallsTypeList.ToString()" + i));
+		}
+		isBattingOnly = PlayerPrefs.GetInt(DataPrefix + "isBattingOnlySET") == 1;
+		isBowlingOnly = PlayerPrefs.GetInt(DataPrefix + "isBowlingOnlySET") == 1;
+		isBattingBowling = PlayerPrefs.GetInt(DataPrefix + "isBattingBowlingSET") == 1;
+		if (DataPrefix.Equals("H") && PlayerPrefs.GetInt("isFunModeSET") == 1 && PlayerPrefs.GetInt("GroupNormal") == 1) {
+			CurrentMatchRuns = PlayerPrefs.GetInt("FunModeCurrentMatchRunsSET");
+			no_FunBallsPlayed = PlayerPrefs.GetInt("no_FunBallsPlayedSET");
+			no_oldFunBallPlayed = PlayerPrefs.GetInt("no_oldFunBallPlayedSET");
+			no_oldMatchRuns = PlayerPrefs.GetInt("no_oldMatchRunsSET");
+		}
+		// A batting-only or bowling-only match is a single chase of TargetRuns.
+		if (isBattingOnly || isBowlingOnly) {
+			inningChange = true;
+		}
+		setCurrentInGameStateTo(INGAME_STATES.SHOW_ENTIRE_GROUND);
+	}
+
+	void Update()
+	{
+		// A lost toss has no button: its result moves on by itself after 3 seconds of game time.
+		if (currentInGameState == INGAME_STATES.TOSS_RESULT && !playerWinToss && Time.time - tossResultTime >= 3) {
+			setCurrentInGameStateTo(INGAME_STATES.START_BATSMAN_SELECT_SCREEN);
+		}
+	}
+
+	void OnGUI()
+	{
+		CurrentInGameState();
+		if (currentInGameState == INGAME_STATES.SHOW_PITCH && !GameManager.SharedInstance.isFunMode) {
+			displayStorePowersBtn();
+		}
+		if (showRunRate) {
+			// The panel slides down while moveDown is set, then back up, and hides at the top.
+			runRateOffset = Mathf.Clamp(runRateOffset + (moveDown ? 5 : -5), 0, 100);
+			if (!moveDown && runRateOffset <= 0) {
+				showRunRate = false;
+			}
+			gui.DrawTexture(330, runRateOffset - 100, 300, 100, IMAGE_TYPE.TEX_HUD_RUN_RATE_BOARD);
+			gui.Label(330, runRateOffset - 90, 300, 40, runsRequireToWin + " RUNS FROM " + ballsRemaining + " BALLS", 22, Color.white, TextAnchor.MiddleCenter);
+			gui.Label(330, runRateOffset - 50, 300, 40, "REQUIRED RUN RATE " + RunRate.ToString("0.00"), 22, GameManager.SharedInstance.myOrangeColor, TextAnchor.MiddleCenter);
+		}
+	}
+
+	/// <summary>
+	/// Records the state and its handler, which OnGUI runs every frame, and does what entering the
+	/// state needs.
+	/// </summary>
+	public void setCurrentInGameStateTo(INGAME_STATES state)
+	{
+		currentInGameState = state;
+		switch (state) {
+		case INGAME_STATES.SHOW_ENTIRE_GROUND:
+			CurrentInGameState = showEntireGroundView;
+			break;
+		case INGAME_STATES.TOSS_SCREEN:
+			CurrentInGameState = TossScreen;
+			TossCount = 0;
+			playerWinToss = Random.Range(0, 2) == 0;
+			if (!playerWinToss) {
+				opponentSelectToBat = Random.Range(0, 2) == 0;
+				isPlayerBatting = !opponentSelectToBat;
+			}
+			if (TossUmpireObject != null) {
+				TossUmpireObject.GetComponent<Animation>().Play("toss");
+			}
+			break;
+		case INGAME_STATES.TOSS_RESULT:
+			CurrentInGameState = TossResult;
+			tossResultTime = Time.time;
+			break;
+		case INGAME_STATES.TARGET_SCREEN:
+			CurrentInGameState = TargetScreeen;
+			break;
+		case INGAME_STATES.START_BATSMAN_SELECT_SCREEN:
+			CurrentInGameState = startBatsMenSelectScreen;
+			GameStates.SetCurrent_State_TO(GAME_STATE.START_BATSMAN_SELECT_SCREEN);
+			break;
+		case INGAME_STATES.BATSMAN_ENTERING_GROUND:
+			CurrentInGameState = EnteringGroundState;
+			MySound.playSound(SOUND_CLIP.CROWD_MEDIUM, transform, true);
+			break;
+		case INGAME_STATES.BOWLER_SELECT_SCREEN:
+			CurrentInGameState = bowlerSelectScreen;
+			break;
+		case INGAME_STATES.BATSMAN_SELECT_SCREEN:
+			CurrentInGameState = batsmanSelectScreen;
+			break;
+		case INGAME_STATES.SHOW_PITCH:
+			CurrentInGameState = showPitch;
+			waittoTap = 0;
+			// One power-up a ball.
+			isSelectPowerUp = true;
+			if (inningChange) {
+				movedownRunRate();
+			}
+			break;
+		case INGAME_STATES.TUTORIAL_BATTING:
+			showBattingtutorial = false;
+			openPages(battingTutorial);
+			break;
+		case INGAME_STATES.TUTORIAL_BOWLING:
+			showBowlingTutorial = false;
+			openPages(bowlingTutorial);
+			break;
+		case INGAME_STATES.TUTORIAL_FUNMODE:
+			showFunModeTutorial = false;
+			openPages(funModeTutorial);
+			break;
+		case INGAME_STATES.POPUP_SHOWINFO_FUNMODE:
+			openPages(PopupShowinfoFunMode);
+			break;
+		case INGAME_STATES.SET_GAMEPLAY:
+			CurrentInGameState = setGamePlay;
+			break;
+		case INGAME_STATES.SET_BALL_CURSOR:
+			CurrentInGameState = setBallCursor;
+			break;
+		case INGAME_STATES.SET_BOWLING_SPEED:
+			CurrentInGameState = setBowlingSpeed;
+			break;
+		case INGAME_STATES.SET_SPIN_DIRECTION:
+			CurrentInGameState = setSpinDirection;
+			break;
+		case INGAME_STATES.START_BOWLING:
+			CurrentInGameState = startBowling;
+			break;
+		case INGAME_STATES.READY_TO_PLAY:
+			CurrentInGameState = readyToPlay;
+			break;
+		case INGAME_STATES.SHOW_CHEER_GIRLS:
+			CurrentInGameState = showCheerGirls;
+			MySound.playSound(SOUND_CLIP.CHEER_GIRLS, CheerGirls.SharedInstance.transform, true);
+			break;
+		case INGAME_STATES.BOWLER_RETURN_BACK:
+			CurrentInGameState = bowlerReturnBack;
+			break;
+		case INGAME_STATES.BATSMAN_DISSAPPOINT:
+			CurrentInGameState = dissapointMent;
+			break;
+		case INGAME_STATES.BATSMAN_EXIT_GROUND:
+			CurrentInGameState = ExitGround;
+			break;
+		case INGAME_STATES.INNINGS_END:
+			CurrentInGameState = inningEnd;
+			break;
+		case INGAME_STATES.MATCH_END:
+			CurrentInGameState = matchEnd;
+			break;
+		case INGAME_STATES.SET_FUN_MODE:
+			CurrentInGameState = SetFunMode;
+			break;
+		case INGAME_STATES.RESET_FUN_MODE:
+			CurrentInGameState = resetFunMode;
+			// A new best is recorded and its high-score screen shows first.
+			if (CurrentMatchRuns > no_oldMatchRuns) {
+				no_oldMatchRuns = CurrentMatchRuns;
+				no_oldFunBallPlayed = no_FunBallsPlayed;
+				facebookpostflag = true;
+			}
+			break;
+		}
+	}
+
+	// Help pages start at their first page with game time stopped; closing them starts it again.
+	private void openPages(CurrentState pages)
+	{
+		CurrentInGameState = pages;
+		GameManager.SharedInstance.battingScreenCount = 0;
+		GameManager.SharedInstance.setTimeScale(0);
+	}
+
+	public void CalculateRequiredRunRate()
+	{
+		runsRequireToWin = TargetRuns - CurrentMatchRuns;
+		ballsRemaining = TotalOversToPlay * 6 - (NoOfOversDone * 6 + goodBallCnt);
+		// Runs needed per over of what remains.
+		RunRate = runsRequireToWin * 6f / ballsRemaining;
+	}
+
+	// The over's sixth good ball ends it.
+	public void setOverDetails()
+	{
+		if (goodBallCnt == 6) {
+			NoOfOversDone++;
+			goodBallCnt = 0;
+			OverExtras = 0;
+			BallsTypeList.Clear();
+			GameManager.SharedInstance.OverChange = true;
+		}
+	}
+
+	/// <summary>
+	/// Ends the innings at the last over, the tenth wicket or, in the chase, the target; the first
+	/// innings' end sets the chase, the chase's end the match's.
+	/// </summary>
+	public void CheckGameStatus()
+	{
+		if (MatchEnd) {
+			return;
+		}
+		GameManager.SharedInstance.OverChange = false;
+		if (NoOfOversDone < TotalOversToPlay && WicketCount < 10 && !(inningChange && CurrentMatchRuns >= TargetRuns)) {
+			return;
+		}
+		if (!inningChange) {
+			inningChange = true;
+			TargetRuns = CurrentMatchRuns + 1;
+			isPlayerBatting = !isPlayerBatting;
+			CurrentMatchRuns = WicketCount = TotalGameExtras = NoOfOversDone = goodBallCnt = NoOfBallsThrown = OverExtras = 0;
+			BallsTypeList.Clear();
+			GameStates.SetCurrent_State_TO(GAME_STATE.INNINGS_END);
+			setCurrentInGameStateTo(INGAME_STATES.INNINGS_END);
+		} else {
+			MatchEnd = true;
+			// The player's side wins with more runs; a tie is lost, as there is no tie screen.
+			bool playerWins = isPlayerBatting ? CurrentMatchRuns >= TargetRuns : CurrentMatchRuns < TargetRuns - 1;
+			GameStates.SetCurrent_State_TO(playerWins ? GAME_STATE.GAME_WIN : GAME_STATE.GAME_LOSE);
+			setCurrentInGameStateTo(INGAME_STATES.MATCH_END);
+		}
+	}
 	
 	private void displayStorePowersBtn() 
 	{

@@ -853,10 +853,16 @@ namespace UnityEngine
 		TEXT_LEARN_MENU,	//631
 		TEXT_SETTINGS_MENU,	//632
 		/// <summary>
-		/// This is the last member, at 633, so there are 634 members in all. An int outside 0 to
-		/// 633 still casts to IMAGE_TYPE without error but matches no name here; Enum.IsDefined
-		/// tells the two cases apart.
+		/// This is 633. The fun-mode help pages follow it, at 634 to 639, so there are 640 members
+		/// in all. An int outside 0 to 639 still casts to IMAGE_TYPE without error but matches no
+		/// name here; Enum.IsDefined tells the two cases apart.
 		/// </summary>
 		TEXT_STORE_MENU,	//633
+		OBJ_HELP_SCREEN_1,	//634
+		OBJ_HELP_SCREEN_2,	//635
+		OBJ_HELP_SCREEN_3,	//636
+		OBJ_HELP_SCREEN_4,	//637
+		OBJ_HELP_SCREEN_5,	//638
+		OBJ_HELP_SCREEN_6,	//639
 	};
 }

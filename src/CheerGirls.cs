@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class CheerGirls : MonoBehaviour
+{
+	public static CheerGirls SharedInstance;
+
+	void Awake()
+	{
+		SharedInstance = this;
+	}
+}
