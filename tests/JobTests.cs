@@ -312,8 +312,9 @@ public class JobTests : Match
 		Scenes.Match();
 		PlayerPrefs.SetInt("isLoginAsGuest", 1);
 		PlayerLoop.Frame();
+		game.TargetRuns = 77;
 		Application.Quit();
-		Assert.Equal(0, PlayerPrefs.GetInt("TargetRunsSET", 0));
+		Assert.Equal(-1, PlayerPrefs.GetInt("TargetRunsSET", -1));
 
 		Scenes.Match();
 		PlayerPrefs.SetString("DataPrefix", "Q");
