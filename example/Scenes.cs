@@ -5,7 +5,6 @@ public static class Scenes
 {
 	public static void Match()
 	{
-		PlayerLoop.Clear();
 		new GameObject("GameManager").AddComponent<GameManager>();
 		new GameObject("Store").AddComponent<Store>();
 		GameObject umpire = new GameObject("TossUmpire");
@@ -31,7 +30,6 @@ public static class Scenes
 	// The joystick sits bottom left: its zone is 160 pixels square, its thumb moves 50 each way.
 	public static MoveAround Player()
 	{
-		PlayerLoop.Clear();
 		Joystick joystick = new GameObject("Joystick").AddComponent<Joystick>();
 		joystick.touchZone = new Rect(20, 20, 160, 160);
 		joystick.guiBoundary.min = new Vector2(-50, -50);

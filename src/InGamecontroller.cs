@@ -88,7 +88,7 @@ public partial class InGamecontroller : MonoBehaviour {
 	public float StartTime;
 
 	public INGAME_STATES currentInGameState;
-	private CurrentState CurrentInGameState;
+	private CurrentState currentStateHandler;
 
 	void Awake()
 	{
@@ -149,7 +149,7 @@ public partial class InGamecontroller : MonoBehaviour {
 
 	void OnGUI()
 	{
-		CurrentInGameState();
+		currentStateHandler();
 		if (currentInGameState == INGAME_STATES.SHOW_PITCH && !GameManager.SharedInstance.isFunMode) {
 			displayStorePowersBtn();
 		}
@@ -174,10 +174,10 @@ public partial class InGamecontroller : MonoBehaviour {
 		currentInGameState = state;
 		switch (state) {
 		case INGAME_STATES.SHOW_ENTIRE_GROUND:
-			CurrentInGameState = showEntireGroundView;
+			currentStateHandler = showEntireGroundView;
 			break;
 		case INGAME_STATES.TOSS_SCREEN:
-			CurrentInGameState = TossScreen;
+			currentStateHandler = TossScreen;
 			TossCount = 0;
 			playerWinToss = Random.Range(0, 2) == 0;
 			if (!playerWinToss) {
@@ -189,28 +189,28 @@ public partial class InGamecontroller : MonoBehaviour {
 			}
 			break;
 		case INGAME_STATES.TOSS_RESULT:
-			CurrentInGameState = TossResult;
+			currentStateHandler = TossResult;
 			tossResultTime = Time.time;
 			break;
 		case INGAME_STATES.TARGET_SCREEN:
-			CurrentInGameState = TargetScreeen;
+			currentStateHandler = TargetScreeen;
 			break;
 		case INGAME_STATES.START_BATSMAN_SELECT_SCREEN:
-			CurrentInGameState = startBatsMenSelectScreen;
+			currentStateHandler = startBatsMenSelectScreen;
 			GameStates.SetCurrent_State_TO(GAME_STATE.START_BATSMAN_SELECT_SCREEN);
 			break;
 		case INGAME_STATES.BATSMAN_ENTERING_GROUND:
-			CurrentInGameState = EnteringGroundState;
+			currentStateHandler = EnteringGroundState;
 			MySound.playSound(SOUND_CLIP.CROWD_MEDIUM, transform, true);
 			break;
 		case INGAME_STATES.BOWLER_SELECT_SCREEN:
-			CurrentInGameState = bowlerSelectScreen;
+			currentStateHandler = bowlerSelectScreen;
 			break;
 		case INGAME_STATES.BATSMAN_SELECT_SCREEN:
-			CurrentInGameState = batsmanSelectScreen;
+			currentStateHandler = batsmanSelectScreen;
 			break;
 		case INGAME_STATES.SHOW_PITCH:
-			CurrentInGameState = showPitch;
+			currentStateHandler = showPitch;
 			waittoTap = 0;
 			// One power-up a ball.
 			isSelectPowerUp = true;
@@ -234,47 +234,47 @@ public partial class InGamecontroller : MonoBehaviour {
 			openPages(PopupShowinfoFunMode);
 			break;
 		case INGAME_STATES.SET_GAMEPLAY:
-			CurrentInGameState = setGamePlay;
+			currentStateHandler = setGamePlay;
 			break;
 		case INGAME_STATES.SET_BALL_CURSOR:
-			CurrentInGameState = setBallCursor;
+			currentStateHandler = setBallCursor;
 			break;
 		case INGAME_STATES.SET_BOWLING_SPEED:
-			CurrentInGameState = setBowlingSpeed;
+			currentStateHandler = setBowlingSpeed;
 			break;
 		case INGAME_STATES.SET_SPIN_DIRECTION:
-			CurrentInGameState = setSpinDirection;
+			currentStateHandler = setSpinDirection;
 			break;
 		case INGAME_STATES.START_BOWLING:
-			CurrentInGameState = startBowling;
+			currentStateHandler = startBowling;
 			break;
 		case INGAME_STATES.READY_TO_PLAY:
-			CurrentInGameState = readyToPlay;
+			currentStateHandler = readyToPlay;
 			break;
 		case INGAME_STATES.SHOW_CHEER_GIRLS:
-			CurrentInGameState = showCheerGirls;
+			currentStateHandler = showCheerGirls;
 			MySound.playSound(SOUND_CLIP.CHEER_GIRLS, CheerGirls.SharedInstance.transform, true);
 			break;
 		case INGAME_STATES.BOWLER_RETURN_BACK:
-			CurrentInGameState = bowlerReturnBack;
+			currentStateHandler = bowlerReturnBack;
 			break;
 		case INGAME_STATES.BATSMAN_DISSAPPOINT:
-			CurrentInGameState = dissapointMent;
+			currentStateHandler = dissapointMent;
 			break;
 		case INGAME_STATES.BATSMAN_EXIT_GROUND:
-			CurrentInGameState = ExitGround;
+			currentStateHandler = ExitGround;
 			break;
 		case INGAME_STATES.INNINGS_END:
-			CurrentInGameState = inningEnd;
+			currentStateHandler = inningEnd;
 			break;
 		case INGAME_STATES.MATCH_END:
-			CurrentInGameState = matchEnd;
+			currentStateHandler = matchEnd;
 			break;
 		case INGAME_STATES.SET_FUN_MODE:
-			CurrentInGameState = SetFunMode;
+			currentStateHandler = SetFunMode;
 			break;
 		case INGAME_STATES.RESET_FUN_MODE:
-			CurrentInGameState = resetFunMode;
+			currentStateHandler = resetFunMode;
 			// A new best is recorded and its high-score screen shows first.
 			if (CurrentMatchRuns > no_oldMatchRuns) {
 				no_oldMatchRuns = CurrentMatchRuns;
@@ -288,7 +288,7 @@ public partial class InGamecontroller : MonoBehaviour {
 	// Help pages start at their first page with game time stopped; closing them starts it again.
 	private void openPages(CurrentState pages)
 	{
-		CurrentInGameState = pages;
+		currentStateHandler = pages;
 		GameManager.SharedInstance.battingScreenCount = 0;
 		GameManager.SharedInstance.setTimeScale(0);
 	}

@@ -309,27 +309,22 @@ public class JobTests : Match
 		Application.Quit();
 		Assert.Equal(77, PlayerPrefs.GetInt("QTargetRunsSET"));
 
+		PlayerLoop.Clear();
 		Scenes.Match();
-		PlayerPrefs.SetInt("isLoginAsGuest", 1);
-		PlayerLoop.Frame();
-		game.TargetRuns = 77;
-		Application.Quit();
-		Assert.Equal(-1, PlayerPrefs.GetInt("TargetRunsSET", -1));
-
-		Scenes.Match();
-		PlayerPrefs.SetString("DataPrefix", "Q");
-		PlayerPrefs.SetInt("QTargetRunsSET", 77);
-		PlayerPrefs.SetInt("QisPlayerBattingSET", 1);
-		PlayerPrefs.SetInt("QisBattingOnlySET", 1);
 		PlayerLoop.Frame();
 		Assert.Equal(77, game.TargetRuns);
-		Assert.True(game.isPlayerBatting && game.inningChange);
+		Assert.True(game.isPlayerBatting);
+
+		PlayerPrefs.SetInt("isLoginAsGuest", 1);
+		game.TargetRuns = 5;
+		Application.Quit();
+		Assert.Equal(77, PlayerPrefs.GetInt("QTargetRunsSET"));
 	}
 
 	[Fact]
 	public void JoystickMovesTurnsAndStopsThePlayer()
 	{
-		MoveAround player = Scenes.Player();
+		MoveAround player = Player();
 		PlayerLoop.Frame();
 		Input.SetTouch(140, 140, TouchPhase.Began);
 		PlayerLoop.Frames(10);

@@ -11,6 +11,8 @@ public abstract class Match
 
 	protected Match()
 	{
+		PlayerLoop.Clear();
+		PlayerPrefs.DeleteAll();
 		Scenes.Match();
 		gui.isBackKeyPressed = false;
 		GameStates.SetCurrent_State_TO(GAME_STATE.INGAME);
@@ -40,6 +42,12 @@ public abstract class Match
 	protected static bool Drew(string text)
 	{
 		return PlayerLoop.frameLog.Exists(line => line.Contains(text));
+	}
+
+	protected static MoveAround Player()
+	{
+		PlayerLoop.Clear();
+		return Scenes.Player();
 	}
 
 	protected void PitchWithoutTutorials(bool isPlayerBatting)

@@ -85,7 +85,7 @@ public class RuleTests : Match
 	[Fact]
 	public void JoystickHeadingWrapsAndTheDominantAxisWins()
 	{
-		MoveAround player = Scenes.Player();
+		MoveAround player = Player();
 		MethodInfo angle = typeof(MoveAround).GetMethod("AngleFromVector", BindingFlags.Instance | BindingFlags.NonPublic);
 		Assert.Equal(270f, (float)angle.Invoke(player, new object[] { 1f, 0f }), 3);
 		Assert.Equal(90f, (float)angle.Invoke(player, new object[] { -1f, 0f }), 3);

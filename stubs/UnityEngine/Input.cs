@@ -137,14 +137,13 @@ namespace UnityEngine
 						Call(component, "OnApplicationQuit");
 		}
 
-		// An empty scene at time 0 with no input and no saved prefs.
+		// An empty scene at time 0 with no input.
 		public static void Clear()
 		{
 			GameObject.all.Clear();
 			Time.time = 0;
 			Time.timeScale = 1;
 			Input.Clear();
-			PlayerPrefs.DeleteAll();
 			frameLog.Clear();
 		}
 

@@ -27,7 +27,6 @@ namespace UnityEngine
 		{
 			T component = new T();
 			component.gameObject = this;
-			component.name = name;
 			components.Add(component);
 			PlayerLoop.Call(component, "Awake");
 			return component;
