@@ -202,7 +202,6 @@ public partial class InGamecontroller : MonoBehaviour
 			if(BatsmanScript.SharedInstance.isBatsManOut)
 			{
 				SharedInstance.setCurrentInGameStateTo((BatsmanScript.SharedInstance.BatsmanObject.outStatus == "Bowled out")?INGAME_STATES.BATSMAN_DISSAPPOINT : INGAME_STATES.BATSMAN_EXIT_GROUND);
-				SharedInstance.setCurrentInGameStateTo(INGAME_STATES.BATSMAN_EXIT_GROUND);
 			}
 			else
 			{

@@ -80,6 +80,7 @@ public partial class InGamecontroller : MonoBehaviour {
 	public string[] ObjectiveTexts_First = { "Score 12 runs", "Hit 2 sixes", "Score 24 runs", "Hit 3 fours", "Score 36 runs" };
 	public string[] ObjectiveTexts_Second = { "Score 12 runs, lose no wicket", "Hit 2 sixes in a row", "Score 24 runs, no dot ball", "Hit 3 fours in a row", "Score 36 runs, lose no wicket" };
 	public bool isObjectiveAchieved;
+	public bool isObjectiveShown;
 	public bool secondaryObj1;
 	public bool secondaryObj2;
 	public float PlateOffset1;
@@ -679,10 +680,11 @@ public partial class InGamecontroller : MonoBehaviour {
 				// The prompt is hidden only once fun mode has started in a fun-mode tournament.
 				if (!isStartPlayingFunMode || !GameManager.SharedInstance.isFunMode || !GameManager.SharedInstance.isPlayingTournament) {
 					gui.DrawTexture(781, 560, 179, 80, IMAGE_TYPE.TEX_TAP_TO_PLAY);
-					if (GameManager.SharedInstance.isPlayingQuickChallenges) {
+					if (GameManager.SharedInstance.isPlayingQuickChallenges && !isObjectiveShown) {
 						// This raises the objective banner the first time the prompt is drawn in a
 						// quick challenge.
 						isObjectiveAchieved = true;
+						isObjectiveShown = true;
 					}
 				}
 				if (GameManager.SharedInstance.isFunMode && Input.GetMouseButtonDown(0) && !gui.Contains(200, 307, 110, 57) && !gui.Contains(200, 228, 83, 66) && !gui.Contains(0, 0, 150, 150)

@@ -54,11 +54,13 @@ public class MoveAround : MonoBehaviour {
 			GetComponent<Animation>().Play("run");
 		float move = 0.0f;
 		
-		// The keyboard axis wins. The joystick, and with it directionVector and the heading, is
-		// read only when Horizontal is exactly 0.
+		// The keyboard axis wins: like the joystick's x, it drives world Z and sets the heading.
+		// The joystick is read only when Horizontal is exactly 0.
 		if(Input.GetAxis("Horizontal") != 0)
 		{
 			move = Input.GetAxis("Horizontal");
+			directionVector = new Vector3(0, 0, move);
+			angleinradian1 = AngleFromVector(0, move);
 		}
 		else
 		{
@@ -77,9 +79,8 @@ public class MoveAround : MonoBehaviour {
 			
 			rotatevariable = true;
 			
-			// SimpleMove ignores the vector's Y and applies gravity itself, so Y only affects the
-			// normalisation.
-			controller.SimpleMove(directionVector.normalized * Time.deltaTime * 400);
+			// SimpleMove takes a speed a second: it applies frame time and gravity itself.
+			controller.SimpleMove(directionVector.normalized * speed);
 			
 			if(!RightJoystick.MovePlayer)
 			{
@@ -112,15 +113,15 @@ public class MoveAround : MonoBehaviour {
     private float joyStickInput(Joystick joystick)
     {
 		// Joystick x drives world Z and joystick y drives negative world X.
-		directionVector = new Vector3(-joystick.position.y, transform.position.y, joystick.position.x);
+		directionVector = new Vector3(-joystick.position.y, 0, joystick.position.x);
 			
 		Vector2 inputJoyStick = new Vector2(Mathf.Abs(joystick.position.x), Mathf.Abs(joystick.position.y));
 			
 		if(Input.touchCount > 0)
 		{
-			if(Input.GetTouch(0).phase == TouchPhase.Began)
+			if(Input.GetTouch(0).phase == TouchPhase.Began || Input.GetTouch(0).phase == TouchPhase.Moved)
 			{
-				// The heading is taken only on the frame the first touch begins.
+				// The heading is taken on each frame the first touch begins or moves.
 				angleinradian1 = AngleFromVector(joystick.position.y,joystick.position.x);
 			}
 		}

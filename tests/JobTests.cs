@@ -326,14 +326,24 @@ public class JobTests : Match
 	{
 		MoveAround player = Player();
 		PlayerLoop.Frame();
-		Input.SetTouch(140, 140, TouchPhase.Began);
+		Input.SetTouch(100, 100, TouchPhase.Began);
+		PlayerLoop.Frame();
+		Input.SetTouch(140, 140, TouchPhase.Moved);
 		PlayerLoop.Frames(10);
-		Assert.True(player.transform.position.x < -1 && player.transform.position.z > 1);
+		Vector3 position = player.transform.position;
+		Assert.True(position.x < -1 && position.z > 1);
+		Assert.Equal(player.speed * 10 * Time.deltaTime, Mathf.Sqrt(position.x * position.x + position.z * position.z), 3);
 		Assert.Equal(315, player.transform.localEulerAngles.y, 3);
 		Assert.Equal("run", player.GetComponent<Animation>().lastPlayed);
 		Input.SetTouch(140, 140, TouchPhase.Ended);
 		PlayerLoop.Frames(2);
 		Assert.Equal("idle rifle", player.GetComponent<Animation>().lastPlayed);
 		Assert.Equal(315, player.transform.localEulerAngles.y, 3);
+
+		// The keyboard axis moves it along Z and heads it there, with the joystick idle.
+		Input.SetAxis("Horizontal", 1);
+		PlayerLoop.Frames(3);
+		Assert.Equal(position.z + player.speed * 3 * Time.deltaTime, player.transform.position.z, 3);
+		Assert.Equal(0, player.transform.localEulerAngles.y, 3);
 	}
 }
