@@ -19,9 +19,9 @@ public partial class InGamecontroller : MonoBehaviour
 			gui.Label(92f, 100f, 806, 50," " + CurrentMatchRuns + (CurrentMatchRuns <= 1 ? " RUN IN " : " RUNS IN ")  + no_FunBallsPlayed + (no_FunBallsPlayed <= 1 ? " BALL " : " BALLS "),28,fumModeColor,TextAnchor.MiddleCenter);
 			
 			gui.Label(300f, 40f, 400, 300, "BEST SCORE", 60, GameManager.SharedInstance.myOrangeColor,TextAnchor.MiddleCenter);
-			gui.Label(250f, 225f, 250f, 80f, "" + no_oldMatchRuns + (no_oldMatchRuns <= 1 ? " RUN " : " RUNS ") ,28,Color.white,TextAnchor.MiddleCenter);
+			gui.Label(250f, 225f, 250f, 80f, no_oldMatchRuns + (no_oldMatchRuns <= 1 ? " RUN " : " RUNS ") ,28,Color.white,TextAnchor.MiddleCenter);
 			gui.Label(345f, 225f, 250f, 80f, "IN", 40, GameManager.SharedInstance.myOrangeColor,TextAnchor.MiddleCenter);
-			gui.Label(440f, 225f, 250f, 80f, "" + no_oldFunBallPlayed + (no_oldFunBallPlayed <= 1 ? " BALL " : " BALLS "),28,Color.white,TextAnchor.MiddleCenter);
+			gui.Label(440f, 225f, 250f, 80f, no_oldFunBallPlayed + (no_oldFunBallPlayed <= 1 ? " BALL " : " BALLS "),28,Color.white,TextAnchor.MiddleCenter);
 			gui.Label(240f, 290f, 500f, 100f, "You Can Do Much Better",26,Color.white,TextAnchor.MiddleCenter);
 			gui.Label(240f, 340f, 500f, 100f, "Try Again ?",26,Color.white,TextAnchor.MiddleCenter);
 			//Check for back key press for press false
@@ -40,7 +40,7 @@ public partial class InGamecontroller : MonoBehaviour
 			// Yes adds this match's runs to the lifetime Total_Runs and stores it. It then zeroes
 			// the fun-mode counters both in memory and in prefs, so the next fun game starts
 			// empty.
-			if(gui.Button(291f, 405f, 152f, 68f, IMAGE_TYPE.BTN_YES_NORMAL, IMAGE_TYPE.BTN_YES_ACTIVE, false,null,string.Empty))
+			if(gui.Button(291f, 405f, 152f, 68f, IMAGE_TYPE.BTN_YES_NORMAL, IMAGE_TYPE.BTN_YES_ACTIVE))
 			{
 				GameManager.SharedInstance.setTimeScale(1);
 				GameManager.SharedInstance.Total_Runs = GameManager.SharedInstance.Total_Runs + CurrentMatchRuns;
@@ -63,7 +63,7 @@ public partial class InGamecontroller : MonoBehaviour
 			}
 			// No does the same Total_Runs bookkeeping as Yes. It then leaves fun mode, clears the
 			// save-data popup flag for this prefix and returns to the main menu.
-			if(gui.Button(535f, 405f, 151f, 68f, IMAGE_TYPE.BTN_NO_NORMAL, IMAGE_TYPE.BTN_NO_ACTIVE, false,null,string.Empty))
+			if(gui.Button(535f, 405f, 151f, 68f, IMAGE_TYPE.BTN_NO_NORMAL, IMAGE_TYPE.BTN_NO_ACTIVE))
 			{
 				GameManager.SharedInstance.setTimeScale(1);
 				GameManager.SharedInstance.Total_Runs = GameManager.SharedInstance.Total_Runs + CurrentMatchRuns;
@@ -107,7 +107,7 @@ public partial class InGamecontroller : MonoBehaviour
 					gui.isBackKeyPressed = false;
 					timeCounter = 0;
 				}
-				if(gui.Button(390, 480, 151, 68, IMAGE_TYPE.BTN_OK_NORMAL, IMAGE_TYPE.BTN_OK_ACTIVE, false,null,string.Empty))
+				if(gui.Button(390, 480, 151, 68, IMAGE_TYPE.BTN_OK_NORMAL, IMAGE_TYPE.BTN_OK_ACTIVE))
 				{
 					facebookpostflag = false;
 				}
@@ -118,11 +118,11 @@ public partial class InGamecontroller : MonoBehaviour
 				gui.Label(334f, 475f, 600, 300, "Post your score on facebook? ", 24, Color.white);
 				
 				//facebook POST
-				if(gui.Button(307, 480, 152, 68, IMAGE_TYPE.BTN_YES_NORMAL, IMAGE_TYPE.BTN_YES_ACTIVE, false,null,string.Empty))
+				if(gui.Button(307, 480, 152, 68, IMAGE_TYPE.BTN_YES_NORMAL, IMAGE_TYPE.BTN_YES_ACTIVE))
 				{
 
 				}
-				if(gui.Button(490, 480, 151, 68, IMAGE_TYPE.BTN_NO_NORMAL, IMAGE_TYPE.BTN_NO_ACTIVE, false,null,string.Empty))
+				if(gui.Button(490, 480, 151, 68, IMAGE_TYPE.BTN_NO_NORMAL, IMAGE_TYPE.BTN_NO_ACTIVE))
 				{
 					facebookpostflag = false;
 				}
@@ -133,7 +133,7 @@ public partial class InGamecontroller : MonoBehaviour
     public void EnteringGroundState()
 	{
 		//IF GUI SKIP BUTTON CLICKED 
-		if(gui.Button(73f, 563f, 150f, 68f, IMAGE_TYPE.BTN_SKIP_NORMAL, IMAGE_TYPE.BTN_SKIP_ACTIVE, false,null,string.Empty)
+		if(gui.Button(73f, 563f, 150f, 68f, IMAGE_TYPE.BTN_SKIP_NORMAL, IMAGE_TYPE.BTN_SKIP_ACTIVE)
 			|| gui.isBackKeyPressed)
 		{			
 			// The back flag is cleared here so the same press is not handled again on the next
@@ -152,7 +152,7 @@ public partial class InGamecontroller : MonoBehaviour
 	private void ExitGround()
 	{
 		//IF GUI SKIP BUTTON CLICKED 
-		if(gui.Button(73f, 563f, 150f, 68f, IMAGE_TYPE.BTN_SKIP_NORMAL, IMAGE_TYPE.BTN_SKIP_ACTIVE, false,null,string.Empty) 
+		if(gui.Button(73f, 563f, 150f, 68f, IMAGE_TYPE.BTN_SKIP_NORMAL, IMAGE_TYPE.BTN_SKIP_ACTIVE) 
 			|| gui.isBackKeyPressed)
 		{
 			gui.isBackKeyPressed = false;
@@ -185,7 +185,7 @@ public partial class InGamecontroller : MonoBehaviour
 	private void showCheerGirls()
 	{
 		//IF GUI SKIP BUTTON CLICKED 
-		if(gui.Button(73f, 563f, 150f, 68f, IMAGE_TYPE.BTN_SKIP_NORMAL, IMAGE_TYPE.BTN_SKIP_ACTIVE, false,null,string.Empty)
+		if(gui.Button(73f, 563f, 150f, 68f, IMAGE_TYPE.BTN_SKIP_NORMAL, IMAGE_TYPE.BTN_SKIP_ACTIVE)
 			|| gui.isBackKeyPressed)
 		{
 			gui.isBackKeyPressed = false;
@@ -213,7 +213,7 @@ public partial class InGamecontroller : MonoBehaviour
 
 	private void dissapointMent()
 	{
-		if(gui.Button(73f, 563f, 116f, 53f, IMAGE_TYPE.BTN_SKIP_NORMAL, IMAGE_TYPE.BTN_SKIP_ACTIVE, false,null,string.Empty) 
+		if(gui.Button(73f, 563f, 116f, 53f, IMAGE_TYPE.BTN_SKIP_NORMAL, IMAGE_TYPE.BTN_SKIP_ACTIVE) 
 			|| gui.isBackKeyPressed)
 		{
 			gui.isBackKeyPressed = false;
@@ -257,13 +257,13 @@ public partial class InGamecontroller : MonoBehaviour
 		// The help page is OBJ_HELP_SCREEN_1 offset by battingScreenCount, centred on a 960x640
 		// canvas. An 800x500 page gives x=80, y=70. Texture sizes are ints, so an odd width of 801
 		// halves to 400.
-		float	x = 480f - (Images.getTexture((IMAGE_TYPE)(IMAGE_TYPE.OBJ_HELP_SCREEN_1 + GameManager.SharedInstance.battingScreenCount)).width/2);
-		float	y = 320f - (Images.getTexture((IMAGE_TYPE)(IMAGE_TYPE.OBJ_HELP_SCREEN_1 + GameManager.SharedInstance.battingScreenCount)).height/2);
-		float 	width = (float)Images.getTexture((IMAGE_TYPE)(IMAGE_TYPE.OBJ_HELP_SCREEN_1 + GameManager.SharedInstance.battingScreenCount)).width;
-		float 	height = (float)Images.getTexture((IMAGE_TYPE)(IMAGE_TYPE.OBJ_HELP_SCREEN_1 + GameManager.SharedInstance.battingScreenCount)).height;
+		float	x = 480f - (Images.getTexture(IMAGE_TYPE.OBJ_HELP_SCREEN_1 + GameManager.SharedInstance.battingScreenCount).width/2);
+		float	y = 320f - (Images.getTexture(IMAGE_TYPE.OBJ_HELP_SCREEN_1 + GameManager.SharedInstance.battingScreenCount).height/2);
+		float 	width = Images.getTexture(IMAGE_TYPE.OBJ_HELP_SCREEN_1 + GameManager.SharedInstance.battingScreenCount).width;
+		float 	height = Images.getTexture(IMAGE_TYPE.OBJ_HELP_SCREEN_1 + GameManager.SharedInstance.battingScreenCount).height;
 			
-		gui.DrawTexture(x + 8f, y, width, height, (IMAGE_TYPE)(IMAGE_TYPE.OBJ_HELP_SCREEN_1 + GameManager.SharedInstance.battingScreenCount));
-		if(gui.Button(x + width - 295, y + height - 88, 125, 53, IMAGE_TYPE.BTN_BACK_HELP_NORMAL, IMAGE_TYPE.BTN_BACK_HELP_ACTIVE, false,null,string.Empty))
+		gui.DrawTexture(x + 8f, y, width, height, IMAGE_TYPE.OBJ_HELP_SCREEN_1 + GameManager.SharedInstance.battingScreenCount);
+		if(gui.Button(x + width - 295, y + height - 88, 125, 53, IMAGE_TYPE.BTN_BACK_HELP_NORMAL, IMAGE_TYPE.BTN_BACK_HELP_ACTIVE))
 		{
 			GameManager.SharedInstance.battingScreenCount--;
 			// Back never takes the count below 1.
@@ -273,7 +273,7 @@ public partial class InGamecontroller : MonoBehaviour
 			}
 		}
 			
-		if(gui.Button(x + width - 160, y + height - 88, 125, 53, IMAGE_TYPE.BTN_NEXT_NORMAL, IMAGE_TYPE.BTN_NEXT_ACTIVE, false,null,string.Empty))
+		if(gui.Button(x + width - 160, y + height - 88, 125, 53, IMAGE_TYPE.BTN_NEXT_NORMAL, IMAGE_TYPE.BTN_NEXT_ACTIVE))
 		{
 			GameManager.SharedInstance.battingScreenCount++;
 			// Reaching 6 ends the tutorial and resumes time. The count itself is not reset here.
@@ -286,7 +286,7 @@ public partial class InGamecontroller : MonoBehaviour
 		
 		// The close button's right edge lines up with the right edge of the centred page: 480 +
 		// width/2.
-		if(gui.Button(480 + width/2 - 67, y, 67, 69, IMAGE_TYPE.BTN_CLOSE_NORMAL, IMAGE_TYPE.BTN_CLOSE_ACTIVE, false,null,string.Empty))
+		if(gui.Button(480 + width/2 - 67, y, 67, 69, IMAGE_TYPE.BTN_CLOSE_NORMAL, IMAGE_TYPE.BTN_CLOSE_ACTIVE))
 		{
 			GameManager.SharedInstance.setTimeScale(1);	
 			setCurrentInGameStateTo(INGAME_STATES.SHOW_PITCH);
@@ -310,7 +310,7 @@ public partial class InGamecontroller : MonoBehaviour
 		gui.DrawTexture(74f, 48f, 814, 558,IMAGE_TYPE.TEXT_HITPLAY_BG);
 		gui.DrawTexture(160f, 130f, 670, 386f, IMAGE_TYPE.TEX_GUIDE_10);
 		
-			if(gui.Button(399f, 486, 162, 79, IMAGE_TYPE.BTN_OK_NORMAL, IMAGE_TYPE.BTN_OK_ACTIVE, false,null,string.Empty)) 
+			if(gui.Button(399f, 486, 162, 79, IMAGE_TYPE.BTN_OK_NORMAL, IMAGE_TYPE.BTN_OK_ACTIVE)) 
 			{
 				GameManager.SharedInstance.setTimeScale(1);
 				setCurrentInGameStateTo(INGAME_STATES.SHOW_PITCH);
@@ -357,7 +357,7 @@ public partial class InGamecontroller : MonoBehaviour
 		// Ball types are stored one key per index, followed by the count needed to read them back.
 		for(int i=0;i<BallsTypeList.Count;i++)
 		{
-			PlayerPrefs.SetInt(DataPrefix+"BallsTypeList.ToString()"+i, (int)BallsTypeList[i]);
+			PlayerPrefs.SetInt(DataPrefix+"BallsTypeList.ToString()"+i, BallsTypeList[i]);
 		}
 		PlayerPrefs.SetInt(DataPrefix+"BallsTypeList.Count",BallsTypeList.Count);
 		// The SET copies are read back from the plain keys just written, so they hold the current
@@ -376,7 +376,7 @@ public partial class InGamecontroller : MonoBehaviour
 		// Fun-mode counters use unprefixed keys and are written only for prefix "H" with fun mode
 		// and GroupNormal both set.
 		if(DataPrefix.Equals("H") && PlayerPrefs.GetInt("isFunModeSET")==1 && PlayerPrefs.GetInt("GroupNormal")==1)		{		
-			PlayerPrefs.SetInt("FunModeCurrentMatchRunsSET",this.CurrentMatchRuns);		
+			PlayerPrefs.SetInt("FunModeCurrentMatchRunsSET",CurrentMatchRuns);		
 			PlayerPrefs.SetInt("no_FunBallsPlayedSET",no_FunBallsPlayed);		
 			PlayerPrefs.SetInt("no_oldFunBallPlayedSET",no_oldFunBallPlayed);		
 			PlayerPrefs.SetInt("no_oldMatchRunsSET",no_oldMatchRuns);		

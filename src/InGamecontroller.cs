@@ -502,26 +502,26 @@ public partial class InGamecontroller : MonoBehaviour {
 				if(TossCount < 0){
 					TossCount = 1;
 				}
-				isBat = TossCount == 0 ? true : false;
+				isBat = TossCount == 0;
 			}
 			if (gui.Button(573, 361, 90, 90, IMAGE_TYPE.BTN_BLACK_RIGHTARROW_NORMAL, IMAGE_TYPE.BTN_BLACK_RIGHTARROW_ACTIVE)) {
 				TossCount += 1;
 				if(TossCount > 1){
 					TossCount = 0;
 				}
-				isBat = TossCount == 0 ? true : false;
+				isBat = TossCount == 0;
 			}
 			if (gui.Button(670, 530, 211, 68, IMAGE_TYPE.BTN_CONTINUE_NORMAL, IMAGE_TYPE.BTN_CONTINUE_ACTIVE)) {
-				isBat = TossCount == 0 ? true : false;
+				isBat = TossCount == 0;
 				if(isBat) {
 					// The choice is written to PlayerPrefs and read back, so isPlayerBatting
 					// always matches the stored value.
 					PlayerPrefs.SetInt(DataPrefix + "isPlayerBatting", 1);
-					isPlayerBatting = PlayerPrefs.GetInt(DataPrefix + "isPlayerBatting") == 0 ? false : true;
+					isPlayerBatting = PlayerPrefs.GetInt(DataPrefix + "isPlayerBatting") != 0;
 				}
 				else {
 					PlayerPrefs.SetInt(DataPrefix + "isPlayerBatting", 0);
-					isPlayerBatting = PlayerPrefs.GetInt(DataPrefix + "isPlayerBatting") == 0 ? false : true;
+					isPlayerBatting = PlayerPrefs.GetInt(DataPrefix + "isPlayerBatting") != 0;
 				}
 				setCurrentInGameStateTo(INGAME_STATES.START_BATSMAN_SELECT_SCREEN);
 			}
@@ -563,7 +563,7 @@ public partial class InGamecontroller : MonoBehaviour {
 		if (GameManager.SharedInstance.isPlayingQuickChallenges) {
 			// Quick challenges show a per-challenge target text, picked by the option chosen on
 			// the swipe list, instead of runs and balls.
-			gui.Label(280, 240, 450, 200, "" + SC_one_Target[SwipeScrollableObjects2.currentSelectedOption], 28, Color.white, TextAnchor.MiddleCenter);
+			gui.Label(280, 240, 450, 200, SC_one_Target[SwipeScrollableObjects2.currentSelectedOption], 28, Color.white, TextAnchor.MiddleCenter);
 		}else{
 			gui.Label(265, 195, 450, 200, "SCORE", 34, Color.white, TextAnchor.MiddleCenter);
 			gui.Label(280, 250, 450, 200, "from", 24, Color.white, TextAnchor.MiddleCenter);
@@ -704,10 +704,10 @@ public partial class InGamecontroller : MonoBehaviour {
             gui.DrawTexture(0, 0, 367, 84, IMAGE_TYPE.TEX_HUD_QUICKCHALLENGE_OBJECTIVE_BANNER);
             switch (GameManager.SharedInstance.LeagueSelectedNo) {
                 case 1:
-                    gui.Label(0, -75, 346, 231, "" + ObjectiveTexts_First[SwipeScrollableObjects2.currentSelectedOption], 19, Color.white, TextAnchor.MiddleCenter);
+                    gui.Label(0, -75, 346, 231, ObjectiveTexts_First[SwipeScrollableObjects2.currentSelectedOption], 19, Color.white, TextAnchor.MiddleCenter);
                     break;
                 case 2:
-                    gui.Label(0, -75, 346, 231, "" + ObjectiveTexts_Second[SwipeScrollableObjects2.currentSelectedOption], 19, Color.white, TextAnchor.MiddleCenter);
+                    gui.Label(0, -75, 346, 231, ObjectiveTexts_Second[SwipeScrollableObjects2.currentSelectedOption], 19, Color.white, TextAnchor.MiddleCenter);
                     break;
             }
             if (secondaryObj1) {
