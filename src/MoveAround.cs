@@ -136,10 +136,10 @@ public class MoveAround : MonoBehaviour {
 	{
 		// The angle is negated, converted to degrees and wrapped into 0 to 360. For example y=1,
 		// x=0 gives -90, which becomes 270.
-		float action = -Mathf.Atan2( y - initY, x - initX) / (Mathf.PI / 180.0f);
-		if(action < 0.0f)action = (MAX_ANGLE + action); // Assure full circle from 0 - 360
-		if(action>=360)
-		action-=360;
-		return action;	
+		float angle = -Mathf.Atan2( y - initY, x - initX) / (Mathf.PI / 180.0f);
+		if(angle < 0.0f)angle = (MAX_ANGLE + angle); // Assure full circle from 0 - 360
+		if(angle>=MAX_ANGLE)
+		angle-=MAX_ANGLE;
+		return angle;	
 	}
 }
