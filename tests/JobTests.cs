@@ -1,4 +1,4 @@
-// One test a job of JOBS.md, through the game's own scripts in the example's scene.
+// One test for each thing the game does, through its own scripts in the example's scene.
 using UnityEngine;
 using Xunit;
 
