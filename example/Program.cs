@@ -1,4 +1,4 @@
-// The start: builds the match or player scene and runs frames with the input of a script, one
+// Builds the match or player scene and runs frames with the input of a script, one
 // command a line: frames N · click X Y · back · axis NAME VALUE · touch X Y PHASE · state NAME ·
 // set Type.field VALUE · quit. X and Y are design coordinates, 960x640, origin top left.
 using System;

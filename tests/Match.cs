@@ -29,7 +29,7 @@ public abstract class Match
 	// A tap at design coordinates, origin top left.
 	protected static void Click(float x, float y)
 	{
-		Input.Tap(x, 640 - y);
+		Input.Tap(x, Screen.height - y);
 		PlayerLoop.Frame();
 	}
 
